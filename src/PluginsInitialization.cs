@@ -36,6 +36,10 @@ public class PluginsInitialization : MonoBehaviour
     {
         ConsoliAds.onConsoliAdsInitializationSuccess += onConsoliAdsInitialization;
     }
+    void OnDestroy()
+    {
+        ConsoliAds.onConsoliAdsInitializationSuccess -= onConsoliAdsInitialization;
+    }
     void onConsoliAdsInitialization()
     {
         isPluginInitialized = true;

@@ -1,4 +1,4 @@
-// A plain stand-in for the ConsoliAds ad SDK: initialize succeeds at once; banner calls print themselves.
+// A plain stand-in for the ConsoliAds ad SDK.
 using System;
 
 public class ConsoliAds

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: the members that src/ and the start call.
+// A plain stand-in for the Unity engine.
 using System;
 using System.IO;
 using System.Reflection;
